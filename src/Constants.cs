@@ -1,0 +1,11 @@
+namespace BackupExtractor.UI
+
+{
+    internal static class Constants
+    {
+        /// <summary>
+        /// Display text used in place of an empty title.
+        /// </summary>
+        public const string Untitled = "[untitled]";
+    }
+}
