@@ -1,4 +1,3 @@
-using BackupExtractorBackupReader;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
