@@ -1,0 +1,15 @@
+namespace BackupExtractor.UI.ViewModels
+{
+    /// <summary>
+    /// What a AppCard shows of one app.
+    /// </summary>
+    public class AppVM
+    {
+        public string Name { get; }
+
+        public AppVM(string name)
+        {
+            Name = name;
+        }
+    }
+}
