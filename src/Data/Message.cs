@@ -19,7 +19,7 @@ namespace BackupExtractor.UI.Data
         public string Name { get; }
 
         /// <summary>
-        /// Only Type 1 aligns left. Types 2, 3 and any other value align right.
+        /// Type 1 aligns left and Type 2 center. Type 3 and any other value align right.
         /// </summary>
         public HorizontalAlignment Alignment
         {
@@ -28,6 +28,7 @@ namespace BackupExtractor.UI.Data
                 switch (Type)
                 {
                     case 1: return HorizontalAlignment.Left;
+                    case 2: return HorizontalAlignment.Center;
                     default: return HorizontalAlignment.Right;
                 }
             }
