@@ -1,7 +1,7 @@
 namespace BackupExtractor.UI.ViewModels
 {
     /// <summary>
-    /// What a AppCard shows of one app.
+    /// What an AppCard shows of one app.
     /// </summary>
     public class AppVM
     {
