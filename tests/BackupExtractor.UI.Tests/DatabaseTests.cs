@@ -68,5 +68,23 @@ namespace BackupExtractor.UI.Tests
                 Assert.Equal(("Old phone", null, null, false), (device.Name, device.FolderName, device.LastMediaSync, device.IsEncryptedBackup));
             }
         }
+
+        [Fact]
+        public void MigrationStoppedAfterItsFirstColumnAddsTheSecondOnReopen()
+        {
+            new BackupExtractorContext(_path).Dispose();
+            using (var connection = new SQLiteConnection("Data Source=" + _path))
+            {
+                connection.Open();
+                new SQLiteCommand("ALTER TABLE iTunesDevices DROP COLUMN DeviceKey; DELETE FROM DbVersions WHERE VersionNumber = 4;", connection).ExecuteNonQuery();
+            }
+
+            using (var context = new BackupExtractorContext(_path))
+            {
+                context.iTunesDevices.Add(new iTunesDevice { Name = "Phone", DeviceKey = "key" });
+                context.SaveChanges();
+                Assert.Equal("key", context.iTunesDevices.Single().DeviceKey);
+            }
+        }
     }
 }

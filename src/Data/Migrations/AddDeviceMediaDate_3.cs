@@ -1,3 +1,5 @@
+using System.Data.SQLite;
+
 namespace BackupExtractor.UI.Data.Migrations
 {
     public class AddDeviceMediaDate_3 : IDbMigration
@@ -9,10 +11,10 @@ namespace BackupExtractor.UI.Data.Migrations
             try
             {
                 // SQLite has no ADD COLUMN IF NOT EXISTS, so a rerun throws here and the catch
-                // lets the migration return normally.
+                // lets the migration return normally. Any other failure is thrown on.
                 context.Database.ExecuteSqlCommand("ALTER TABLE \"iTunesDevices\" ADD COLUMN [LastMediaSync] datetime");
             }
-            catch { }
+            catch (SQLiteException e) when (e.Message.Contains("duplicate column name")) { }
         }
     }
 }

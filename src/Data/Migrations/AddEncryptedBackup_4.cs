@@ -1,3 +1,5 @@
+using System.Data.SQLite;
+
 namespace BackupExtractor.UI.Data.Migrations
 {
     public class AddEncryptedBackup_4 : IDbMigration
@@ -6,14 +8,18 @@ namespace BackupExtractor.UI.Data.Migrations
 
         public void ExecuteMigration(BackupExtractorContext context)
         {
-            // Both columns share one try, so if the first ADD COLUMN fails, for example because it
-            // exists, the second is skipped too.
+            // Each column has its own try and only an existing column is ignored, so a rerun after
+            // the first ADD COLUMN still adds the second.
             try
             {
                 context.Database.ExecuteSqlCommand("ALTER TABLE \"iTunesDevices\" ADD COLUMN [IsEncryptedBackup] integer default 0 ");
+            }
+            catch (SQLiteException e) when (e.Message.Contains("duplicate column name")) { }
+            try
+            {
                 context.Database.ExecuteSqlCommand("ALTER TABLE \"iTunesDevices\" ADD COLUMN [DeviceKey] nvarchar");
             }
-            catch { }
+            catch (SQLiteException e) when (e.Message.Contains("duplicate column name")) { }
         }
     }
 }

@@ -1,3 +1,5 @@
+using System.Data.SQLite;
+
 namespace BackupExtractor.UI.Data.Migrations
 {
     public class AddFolderNameMigration_2 : IDbMigration
@@ -8,11 +10,11 @@ namespace BackupExtractor.UI.Data.Migrations
         {
             try
             {
-                // Rerunning fails on the existing column and the catch ignores it. Existing rows
-                // get NULL for FolderName.
+                // Rerunning fails on the existing column and the catch ignores only that. Existing
+                // rows get NULL for FolderName.
                 context.Database.ExecuteSqlCommand("ALTER TABLE \"iTunesDevices\" ADD COLUMN [FolderName] nvarchar");
             }
-            catch { }
+            catch (SQLiteException e) when (e.Message.Contains("duplicate column name")) { }
         }
     }
 }
