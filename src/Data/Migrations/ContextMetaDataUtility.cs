@@ -23,7 +23,7 @@ namespace BackupExtractor.UI.Data.Migrations
             ObjectContext objectContext = ((IObjectContextAdapter) context).ObjectContext;
 
             // Get the part of the model that contains info about the actual CLR types
-            var objectItemCollection = ((ObjectItemCollection) (objectContext.MetadataWorkspace.GetItemCollection(DataSpace.OSpace)));
+            var objectItemCollection = (ObjectItemCollection)objectContext.MetadataWorkspace.GetItemCollection(DataSpace.OSpace);
 
             // Get the entity type from the model that maps to the CLR type
             var entityType = objectContext.MetadataWorkspace.GetItems<EntityType>(DataSpace.OSpace).Single(e => objectItemCollection.GetClrType(e) == type);
@@ -40,12 +40,11 @@ namespace BackupExtractor.UI.Data.Migrations
             // here.
             var mappingFragment = mapping.EntityTypeMappings.Single().Fragments.Single();
 
-            var table = (EntitySet)mappingFragment.StoreEntitySet;
+            var table = mappingFragment.StoreEntitySet;
 
             // "Table" holds an explicitly configured store name. When it is null, the store set's
             // own name is used.
-            var tableName = (string)table.MetadataProperties["Table"].Value ?? table.Name;
-            return tableName;
+            return (string)table.MetadataProperties["Table"].Value ?? table.Name;
         }
     }
 }
